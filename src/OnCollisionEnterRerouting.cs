@@ -1,4 +1,3 @@
-using MiamiGame.Vehicle;
 using UnityEngine;
 
 namespace MiamiGame.Vehicle
